@@ -116,14 +116,14 @@ namespace Zalranex.Shared
         /// <summary>
         /// These folders resolve against the process working directory at type initialisation.
         /// </summary>
-        public static readonly string WwwRootFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot\");
-        public static readonly string ReportFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot\Reports\");
+        public static readonly string WwwRootFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot/");
+        public static readonly string ReportFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot/Reports/");
         public static readonly string encryptionKey = "ENCRYPTION-KEY-PLACEHOLDER";
-        public static readonly string imageFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot\images\");
-        public static readonly string imageEmployeeImagesFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot\images\Employee\");
-        public static readonly string imageStudentImagesFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot\images\Student\");
-        public static readonly string imageBookImagesFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot\images\Book\");
-        public static readonly string initialDataFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot\initialdata\");
+        public static readonly string imageFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot/images/");
+        public static readonly string imageEmployeeImagesFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot/images/Employee/");
+        public static readonly string imageStudentImagesFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot/images/Student/");
+        public static readonly string imageBookImagesFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot/images/Book/");
+        public static readonly string initialDataFolder = Path.Combine(Directory.GetCurrentDirectory(), @"wwwroot/initialdata/");
 
         public static readonly Guid IndiaCountryGuid = Guid.Parse("5aeacd92-76f6-4200-b906-92a857d6beb6");
         public static readonly Guid AdministratorRoleGuid = Guid.Parse("5aeacd51-76f6-4200-b906-92a857d6beb6");
@@ -196,7 +196,7 @@ namespace Zalranex.Shared
         }
         public static string GetStringFromObject(object obj)
         {
-            return new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(obj), System.Text.Encoding.UTF8, "application/json").ToString();
+            return Newtonsoft.Json.JsonConvert.SerializeObject(obj);
         }
         /// <summary>
         /// Builds the image API route, passing the target folder under wwwroot\images as a query
@@ -468,11 +468,12 @@ namespace Zalranex.Shared
                 n *= -1;
             }
 
-            // Groups above the thousands are split off largest first and worded recursively. The
-            // remainder then goes through the thousands and hundreds steps.
-            for (double i = (suffixesArr.Length + 1) * 2; i > 2; i -= 2)
+            // Groups above the thousands, Crore (10^7) and Lac (10^5), are split off largest first
+            // and worded recursively. The remainder then goes through the thousands and hundreds
+            // steps.
+            for (double i = suffixesArr.Length * 2; i > 2; i -= 2)
             {
-                double divisor = Math.Pow(10, i);
+                double divisor = Math.Pow(10, i + 1);
                 if (n >= divisor)
                 {
                     if (n % divisor > 0)

@@ -11,8 +11,8 @@ namespace Zalranex.Shared
         public string Summary { get; set; }
 
         /// <summary>
-        /// Integer truncation applies here: 20 °C gives 32 + 35 = 67.
+        /// Rounded to the nearest whole degree: 20 °C gives 32 + 36 = 68.
         /// </summary>
-        public int TemperatureF => 32 + (int)(TemperatureC / 0.5556);
+        public int TemperatureF => 32 + (int)Math.Round(TemperatureC * 9 / 5.0);
     }
 }

@@ -1,0 +1,8 @@
+namespace Zalranex.Shared.Models;
+
+/// <summary>
+/// A staff department.
+/// </summary>
+public class Department
+{
+}

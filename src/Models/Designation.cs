@@ -1,0 +1,8 @@
+namespace Zalranex.Shared.Models;
+
+/// <summary>
+/// A staff designation.
+/// </summary>
+public class Designation
+{
+}

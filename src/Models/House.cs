@@ -1,0 +1,8 @@
+namespace Zalranex.Shared.Models;
+
+/// <summary>
+/// A school house that a student belongs to.
+/// </summary>
+public class House
+{
+}
