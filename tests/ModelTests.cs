@@ -8,12 +8,14 @@ namespace Zalranex.Shared.Tests;
 
 public class ModelTests
 {
-    private static List<string?> Validate(object model)
+    private static List<ValidationResult> Results(object model)
     {
         var results = new List<ValidationResult>();
         Validator.TryValidateObject(model, new ValidationContext(model), results, validateAllProperties: true);
-        return results.Select(r => r.ErrorMessage).Order().ToList();
+        return results;
     }
+
+    private static List<string?> Validate(object model) => Results(model).Select(r => r.ErrorMessage).Order().ToList();
 
     private static Student FilledStudent() => new Student
     {
@@ -84,9 +86,7 @@ public class ModelTests
 
         advance.EntryNo = 0;
         advance.Amount = 0;
-        var results = new List<ValidationResult>();
-        Validator.TryValidateObject(advance, new ValidationContext(advance), results, validateAllProperties: true);
-        Assert.Equal(new[] { "Amount", "EntryNo" }, results.SelectMany(r => r.MemberNames).Order());
+        Assert.Equal(new[] { "Amount", "EntryNo" }, Results(advance).SelectMany(r => r.MemberNames).Order());
     }
 
     [Fact]
