@@ -1,4 +1,6 @@
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Reflection;
 using Xunit;
 using Zalranex.Shared;
 using Zalranex.Shared.Models;
@@ -93,6 +95,16 @@ public class ModelTests
     public void ZeroIsAnAcceptedReExamMark()
     {
         Assert.Empty(Validate(new ReExamMarkDetail { SubjectId = Guid.NewGuid(), ActualMarks = 0 }));
+    }
+
+    [Fact]
+    public void EachForeignKeyNamesAPropertyOfItsModel()
+    {
+        var unknown = typeof(ReExamMark).Assembly.GetTypes()
+            .SelectMany(type => type.GetProperties().Select(property => (type, attribute: property.GetCustomAttribute<ForeignKeyAttribute>())))
+            .Where(x => x.attribute != null && x.type.GetProperty(x.attribute.Name) == null)
+            .Select(x => x.type.Name + "." + x.attribute!.Name);
+        Assert.Empty(unknown);
     }
 
     [Fact]

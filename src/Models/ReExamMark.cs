@@ -19,13 +19,13 @@ namespace Zalranex.Shared.Models
     [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public Guid Id { get; set; }
     public Guid? ClassId { get; set; }
-    [ForeignKey("ReExamClassId")] public virtual Class Class { get; set; }
+    [ForeignKey("ClassId")] public virtual Class Class { get; set; }
     public Guid? StudentId { get; set; }
-    [ForeignKey("ReExamStudentId")] public virtual Student Student { get; set; }
+    [ForeignKey("StudentId")] public virtual Student Student { get; set; }
     public Guid? TermId { get; set; }
-    [ForeignKey("ReExamTermId")] public virtual Term Term { get; set; }
+    [ForeignKey("TermId")] public virtual Term Term { get; set; }
     public Guid? ExamId { get; set; }
-    [ForeignKey("ReExamExamId")] public virtual Exam Exam { get; set; }
+    [ForeignKey("ExamId")] public virtual Exam Exam { get; set; }
     public string Session { get; set; }
     /// <summary>
     /// Null until loaded or filled in; code walking the details should allow for null as well as an
