@@ -555,7 +555,7 @@ namespace Zalranex.Shared
                 paisa = Convert.ToInt32(numbers.ToString().Substring(paisaitem + 1).PadRight(2, '0').Substring(0, 2));
             }
             int number = numbers.HasValue ? Convert.ToInt32(Math.Truncate(numbers.Value)) : 0;
-            if (number == 0)
+            if (number == 0 && paisa == 0)
             {
                 return "Zero";
             }
