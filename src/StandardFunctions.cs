@@ -191,7 +191,6 @@ namespace Zalranex.Shared
         public static StringContent GetStringContentFromObject(object obj)
         {
             StringContent content = new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(obj), System.Text.Encoding.UTF8, "application/json");
-            var xx = Newtonsoft.Json.JsonConvert.SerializeObject(obj);
             return content;
         }
         public static string GetStringFromObject(object obj)
