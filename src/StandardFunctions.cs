@@ -559,7 +559,7 @@ namespace Zalranex.Shared
                 return "Zero";
             }
             // Negating int.MinValue would overflow, so this value is returned as fixed text.
-            if (number == -2147483648)
+            if (number == int.MinValue)
             {
                 return "Minus Two Hundred and Fourteen Crore Seventy Four Lakh Eighty Three Thousand Six Hundred and Forty Eight";
             }
