@@ -365,26 +365,26 @@ namespace Zalranex.Shared
         {
             // Formatting to two decimals fixes the layout, so the last two characters are the
             // sub-unit and everything before the dot is the whole part. For example, 1234.5
-            // becomes "1234.50", giving Temp 50 and Rem 1234.
+            // becomes "1234.50", giving SubUnitAmount 50 and WholeAmount 1234.
             string strAmt = string.Format("{0:#0.00}", AMTT);
-            double Temp = int.Parse(strAmt[^2..]);
-            double Rem = int.Parse(strAmt[..^3]);
-            string strw = NumWordsWrapper(Rem);
-            string strSubUnit = NumWordsWrapper(Temp);
+            double SubUnitAmount = int.Parse(strAmt[^2..]);
+            double WholeAmount = int.Parse(strAmt[..^3]);
+            string strw = NumWordsWrapper(WholeAmount);
+            string strSubUnit = NumWordsWrapper(SubUnitAmount);
             string strReturn = null;
             // With both parts present, the result is joined with "And". If only one part is
             // non-zero, only that part is written.
-            if (Rem != 0 && Temp != 0)
+            if (WholeAmount != 0 && SubUnitAmount != 0)
             {
                 strReturn = StrCurr + " " + strw + " And " + strSubUnit + " " + StrSubCurrency + " Only";
             }
             else
             {
-                if (Rem != 0)
+                if (WholeAmount != 0)
                 {
                     strReturn = StrCurr + " " + strw + " Only";
                 }
-                if (Temp != 0)
+                if (SubUnitAmount != 0)
                 {
                     strReturn = strSubUnit + " " + StrSubCurrency + " Only";
                 }
